@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+
+public class Fish : MonoBehaviour
+{
+    [SerializeField] private float _upwardForceMultiplier = 100;
+
+    private void Start()
+    {
+        
+    }
+
+    private void Update()
+    {
+        bool planeControlPressed = Input.GetButton("Fire1");
+        
+        if (planeControlPressed)
+        {
+            var rigidbody2D = GetComponent<Rigidbody2D>();
+            
+            rigidbody2D.velocity = Vector2.zero;
+            
+            rigidbody2D.AddForce(Vector3.up * _upwardForceMultiplier);
+            
+            // check bounds
+            Vector3 currentPosition = transform.position;
+            
+            if (currentPosition.y > 6 || transform.position.y < -6)
+            {
+                SceneManager.LoadScene(0);
+            }
+        }
+    }
+}
