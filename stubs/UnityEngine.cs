@@ -59,8 +59,8 @@ public class Rigidbody2D : Component
             body.velocity.y -= 9.81f * Time.deltaTime;
             body.transform.Translate(new Vector3(body.velocity.x, body.velocity.y, 0) * Time.deltaTime);
             var me = body.GetComponent<Collider2D>();
-            foreach (var other in All<Collider2D>().Where(c => c != me
-                && c.transform.position.x - me.transform.position.x is > -1 and < 1 && c.transform.position.y - me.transform.position.y is > -1 and < 1))
+            var p = body.transform.position;
+            foreach (var other in All<Collider2D>().Where(c => c != me && c.transform.position.x - p.x is > -1 and < 1 && c.transform.position.y - p.y is > -1 and < 1))
             {
                 other.gameObject.SendMessage("OnTriggerEnter2D", me);
                 body.gameObject.SendMessage("OnTriggerEnter2D", other);
