@@ -16,7 +16,7 @@ public class GameTests
     public void Swimming() => Assert.True(Play<Fish>("0").transform.position.y < 0 && Play<Fish>("1").transform.position.y > 0);
 
     [Fact]
-    public void LeavingTheWater() => Assert.True(Play<Fish>() == Play<Fish>("0", new(-5, -7, 0)) && Play<Fish>() != Play<Fish>("1", new(-5, 7, 0)));
+    public void LeavingTheWater() => Assert.True(Play<Fish>() != Play<Fish>("0", new(-5, -7, 0)) && Play<Fish>() != Play<Fish>("1", new(-5, 7, 0)));
 
     [Fact]
     public void BubblesAndScore()

@@ -22,14 +22,14 @@ public class Fish : MonoBehaviour
             rigidbody2D.velocity = Vector2.zero;
             
             rigidbody2D.AddForce(Vector3.up * _upwardForceMultiplier);
-            
-            // check bounds
-            Vector3 currentPosition = transform.position;
-            
-            if (currentPosition.y > 6 || transform.position.y < -6)
-            {
-                SceneManager.LoadScene(0);
-            }
+        }
+        
+        // check bounds
+        Vector3 currentPosition = transform.position;
+        
+        if (currentPosition.y > 6 || transform.position.y < -6)
+        {
+            SceneManager.LoadScene(0);
         }
     }
 }
