@@ -13,9 +13,9 @@ public class Fish : MonoBehaviour
 
     private void Update()
     {
-        bool planeControlPressed = Input.GetButton("Fire1");
+        bool swimControlPressed = Input.GetButton("Fire1");
         
-        if (planeControlPressed)
+        if (swimControlPressed)
         {
             var rigidbody2D = GetComponent<Rigidbody2D>();
             
