@@ -27,7 +27,7 @@ public class Fish : MonoBehaviour
         // check bounds
         Vector3 currentPosition = transform.position;
         
-        if (currentPosition.y > 6 || transform.position.y < -6)
+        if (currentPosition.y > 6 || currentPosition.y < -6)
         {
             SceneManager.LoadScene(0);
         }
